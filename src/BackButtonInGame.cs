@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class BackButtonInGame : MonoBehaviour
+{
+	public BackButtonInGame()
+	{
+	}
+
+	public void Update()
+	{
+		bool flag = true;
+		if (Input.GetKeyDown(KeyCode.Escape))
+		{
+			// Prefer a cached Chartboost ad, else AppLovin; whichever shows is reloaded for the
+			// next exit.
+			if (ChartboostAndroid.hasCachedInterstitial("main") == flag)
+			{
+				ChartboostAndroid.showInterstitial("main");
+				ChartboostAndroid.cacheInterstitial("main");
+			}
+			else if (!ChartboostAndroid.hasCachedInterstitial("main"))
+			{
+				AppLovin.ShowInterstitial();
+				AppLovin.PreloadInterstitial();
+			}
+			Application.LoadLevel("Menu");
+		}
+	}
+}
