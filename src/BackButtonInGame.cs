@@ -10,12 +10,11 @@ public class BackButtonInGame : MonoBehaviour
 
 	public void Update()
 	{
-		bool flag = true;
 		if (Input.GetKeyDown(KeyCode.Escape))
 		{
 			// Prefer a cached Chartboost ad, else AppLovin; whichever shows is reloaded for the
 			// next exit.
-			if (ChartboostAndroid.hasCachedInterstitial("main") == flag)
+			if (ChartboostAndroid.hasCachedInterstitial("main"))
 			{
 				ChartboostAndroid.showInterstitial("main");
 				ChartboostAndroid.cacheInterstitial("main");
