@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class AmazonBannerDisplay : MonoBehaviour
 {
-	public AmazonBannerDisplay()
-	{
-	}
-
 	public void Start()
 	{
 		// Init precedes ShowBanner; UI hides this banner when leaving the menu.

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class BackButtonInGame : MonoBehaviour
 {
-	public BackButtonInGame()
-	{
-	}
-
 	public void Update()
 	{
 		if (Input.GetKeyDown(KeyCode.Escape))

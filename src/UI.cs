@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class UI : MonoBehaviour
 {
-	public UI()
-	{
-	}
-
 	public void Start()
 	{
 	}
